@@ -1,4 +1,4 @@
-<%@ Page Title="OBRORIO - Cambiar Clave" Language="C#" MasterPageFile="~/Paginas/MasterPage.master" AutoEventWireup="true" CodeFile="AdminCambiarClave.aspx.cs" Inherits="Paginas_Administracion_CambiarClave" %>
+<%@ Page Title="OBRORIO - Cambiar Clave" Language="C#" MasterPageFile="~/Paginas/MasterPage.master" AutoEventWireup="true" CodeFile="~/Paginas/Administracion/CambiarClave.aspx.cs" Inherits="Paginas_Administracion_CambiarClave" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" Runat="Server">
     <div>
@@ -25,7 +25,7 @@
     </td></tr>
     
      <tr><td>
-    <asp:Button ID="btnNuevaClave" runat="server" Text="Generar Nueva Clave" />
+    <asp:Button ID="btnNuevaClave" runat="server" Text="Generar Nueva Clave" OnClick="btnNuevaClave_Click" />
     </td></tr>
     
     <tr><td>

@@ -42,7 +42,7 @@
         </td></tr>
         
          <tr><td>
-        <asp:Button ID="btnRecuperar" runat="server" Text="Enviar Clave" />
+        <asp:Button ID="btnRecuperar" runat="server" Text="Enviar Clave" OnClick="btnRecuperar_Click" />
         
         <div id="DispCreadoAviso" runat="server" visible="false">
         <span class="alineado2">  
