@@ -26,13 +26,13 @@ public partial class Paginas_Administracion_Claves_AdminRecuperarClave : System.
             SqliteCommand comando = new SqliteCommand("SELECT Correo FROM Usuarios WHERE Login = @Login AND Identificacion = @Identificacion", conexion);
             comando.Parameters.AddWithValue("@Login", txtLoginRecuperar.Text);
             comando.Parameters.AddWithValue("@Identificacion", txtIdentiRecuperar.Text);
-            comando.Parameters.AddWithValue("@Clave", clave);
             conexion.Open();
             object correo = comando.ExecuteScalar();
             if (correo == null)
             {
                 return;
             }
+            comando.Parameters.AddWithValue("@Clave", clave);
             comando.CommandText = "UPDATE Usuarios SET Clave = @Clave WHERE Login = @Login";
             comando.ExecuteNonQuery();
             MailMessage mensaje = new MailMessage();
