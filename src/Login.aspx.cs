@@ -13,7 +13,7 @@ public partial class Login : System.Web.UI.Page
         {
             SqliteCommand comando = new SqliteCommand("SELECT COUNT(*) FROM Usuarios WHERE Login = @Login AND Clave = @Clave", conexion);
             comando.Parameters.AddWithValue("@Login", loginObrorio.UserName);
-            comando.Parameters.AddWithValue("@Clave", loginObrorio.Password);
+            comando.Parameters.AddWithValue("@Clave", ClaveSegura.Guardada(loginObrorio.UserName, loginObrorio.Password));
             conexion.Open();
             e.Authenticated = Convert.ToInt64(comando.ExecuteScalar()) == 1;
         }

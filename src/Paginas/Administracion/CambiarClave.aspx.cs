@@ -31,9 +31,9 @@ public partial class Paginas_Administracion_CambiarClave : System.Web.UI.Page
         using (SqliteConnection conexion = new SqliteConnection(ConfigurationManager.ConnectionStrings["Obrorio"].ConnectionString))
         {
             SqliteCommand comando = new SqliteCommand("UPDATE Usuarios SET Clave = @Nueva WHERE Login = @Login AND Clave = @Actual", conexion);
-            comando.Parameters.AddWithValue("@Nueva", txtNuevaClave.Text);
+            comando.Parameters.AddWithValue("@Nueva", ClaveSegura.Cifrar(txtNuevaClave.Text));
             comando.Parameters.AddWithValue("@Login", User.Identity.Name);
-            comando.Parameters.AddWithValue("@Actual", txtCambiarClaveActual.Text);
+            comando.Parameters.AddWithValue("@Actual", ClaveSegura.Guardada(User.Identity.Name, txtCambiarClaveActual.Text));
             conexion.Open();
             if (comando.ExecuteNonQuery() == 1)
             {

@@ -3,7 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-public partial class Paginas_Administracion_CambiarClave : System.Web.UI.Page
+public partial class Paginas_Administracion_Claves_AdminCambiarClave : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {

@@ -32,14 +32,22 @@ public partial class Paginas_Administracion_Claves_AdminRecuperarClave : System.
             {
                 return;
             }
-            comando.Parameters.AddWithValue("@Clave", clave);
-            comando.CommandText = "UPDATE Usuarios SET Clave = @Clave WHERE Login = @Login";
-            comando.ExecuteNonQuery();
             MailMessage mensaje = new MailMessage();
             mensaje.To.Add((string)correo);
             mensaje.Subject = "OBRORIO - Recuperar Clave";
             mensaje.Body = "Su nueva clave es " + clave;
-            new SmtpClient().Send(mensaje);
+            try
+            {
+                new SmtpClient().Send(mensaje);
+            }
+            catch (SmtpException)
+            {
+                ClientScript.RegisterStartupScript(GetType(), "CorreoNoEnviado", "<script language='javascript'>alert('No se pudo enviar la clave')</script>");
+                return;
+            }
+            comando.Parameters.AddWithValue("@Clave", ClaveSegura.Cifrar(clave));
+            comando.CommandText = "UPDATE Usuarios SET Clave = @Clave WHERE Login = @Login";
+            comando.ExecuteNonQuery();
         }
         DispCreadoAviso.Visible = true;
     }
