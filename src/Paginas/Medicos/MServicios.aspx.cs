@@ -8,7 +8,6 @@ public partial class Paginas_Medicos_MServicios : Paginas_MServiciosGrilla
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        String scriptBlock = "<script language='javascript'> self.scrollTo(0,0)</script>";
-        Page.ClientScript.RegisterStartupScript(this.GetType(), "UniqueKey", scriptBlock);
+        Page.ClientScript.RegisterStartupScript(this.GetType(), "UniqueKey", "<script language='javascript'> self.scrollTo(0,0)</script>");
     }
 }
